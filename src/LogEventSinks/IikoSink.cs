@@ -1,0 +1,44 @@
+using System;
+using Resto.Front.Api;
+using Serilog.Core;
+using Serilog.Events;
+
+namespace Plugin.Extension.LogEventSinks
+{
+    public class IikoSink : ILogEventSink
+    {
+        private readonly IFormatProvider _formatProvider;
+        public IikoSink(IFormatProvider formatProvider)
+        {
+            _formatProvider = formatProvider;
+        }
+
+        public void Emit(LogEvent logEvent)
+        {
+            var message = logEvent.RenderMessage(_formatProvider);
+            switch (logEvent.Level)
+            {
+                // This guarded case must stay above the plain Error case, because the first
+                // matching case wins; otherwise the exception would be dropped.
+                case LogEventLevel.Error
+                    when logEvent.Exception != null:
+                    PluginContext.Log.Error(message, logEvent.Exception);
+                    break;
+
+                case LogEventLevel.Error:
+                    PluginContext.Log.Error(message);
+                    break;
+
+                case LogEventLevel.Information:
+                    PluginContext.Log.Info(message);
+                    break;
+
+                // Fatal, Warning, Debug and Verbose all end up here as warnings, so the terminal
+                // log has only three levels.
+                default:
+                    PluginContext.Log.Warn(message);
+                    break;
+            }
+        }
+    }
+}
