@@ -22,10 +22,13 @@ namespace Plugin.Extension.LogEventSinks
                 // matching case wins; otherwise the exception would be dropped.
                 case LogEventLevel.Error
                     when logEvent.Exception != null:
+                case LogEventLevel.Fatal
+                    when logEvent.Exception != null:
                     PluginContext.Log.Error(message, logEvent.Exception);
                     break;
 
                 case LogEventLevel.Error:
+                case LogEventLevel.Fatal:
                     PluginContext.Log.Error(message);
                     break;
 
@@ -33,8 +36,8 @@ namespace Plugin.Extension.LogEventSinks
                     PluginContext.Log.Info(message);
                     break;
 
-                // Fatal, Warning, Debug and Verbose all end up here as warnings, so the terminal
-                // log has only three levels.
+                // Warning, Debug and Verbose all end up here as warnings, as the terminal log has
+                // only three levels.
                 default:
                     PluginContext.Log.Warn(message);
                     break;
