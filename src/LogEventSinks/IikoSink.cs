@@ -16,6 +16,9 @@ namespace Plugin.Extension.LogEventSinks
         public void Emit(LogEvent logEvent)
         {
             var message = logEvent.RenderMessage(_formatProvider);
+            var messageWithException = logEvent.Exception == null
+                ? message
+                : message + Environment.NewLine + logEvent.Exception;
             switch (logEvent.Level)
             {
                 // This guarded case must stay above the plain Error case, because the first
@@ -33,13 +36,13 @@ namespace Plugin.Extension.LogEventSinks
                     break;
 
                 case LogEventLevel.Information:
-                    PluginContext.Log.Info(message);
+                    PluginContext.Log.Info(messageWithException);
                     break;
 
                 // Warning, Debug and Verbose all end up here as warnings, as the terminal log has
                 // only three levels.
                 default:
-                    PluginContext.Log.Warn(message);
+                    PluginContext.Log.Warn(messageWithException);
                     break;
             }
         }

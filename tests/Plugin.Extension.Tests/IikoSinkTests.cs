@@ -24,7 +24,8 @@ namespace Plugin.Extension.Tests
                 logger.Verbose("verbose {Value}", 1.5);
                 logger.Debug("debug {Value}", 1.5);
                 logger.Information("info {Value}", 1.5);
-                logger.Warning("warning {Value}", 1.5);
+                logger.Information(exception, "info");
+                logger.Warning(exception, "warning {Value}", 1.5);
                 logger.Error(exception, "error {Value}", 1.5);
                 logger.Error("error");
                 logger.Fatal(exception, "fatal {Value}", 1.5);
@@ -41,7 +42,10 @@ namespace Plugin.Extension.Tests
                     "WARN verbose 1,5",
                     "WARN debug 1,5",
                     "INFO info 1,5",
+                    "INFO info",
+                    exception.ToString(),
                     "WARN warning 1,5",
+                    exception.ToString(),
                     "ERROR error 1,5",
                     exception.ToString(),
                     "ERROR error",
